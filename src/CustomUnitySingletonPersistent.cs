@@ -1,0 +1,3 @@
+public class CustomUnitySingletonPersistent<T> : CustomUnitySingleton<T> where T : class
+{
+}

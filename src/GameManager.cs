@@ -1,0 +1,4 @@
+public class GameManager : CustomUnitySingletonPersistent<GameManager>
+{
+    public string bundleId;
+}
